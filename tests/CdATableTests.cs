@@ -10,7 +10,7 @@ namespace OrbitalPayloadCalculator.Tests
         [Fact]
         public void InterpolatesBetweenEntries()
         {
-            Assert.Equal(0.8, Table.GetCdA(0.25), 10);
+            Assert.Equal(0.92, Table.GetCdA(0.1), 10);
         }
 
         [Theory]
